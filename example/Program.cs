@@ -4,7 +4,7 @@ using System.Linq;
 using Android.Runtime;
 using Com.Elretia.Actionitembadge.Library.Utils;
 
-// J4: a C# subclass whose colour is always opaque.
+// A C# subclass whose colour is always opaque.
 class OpaqueBadgeStyle : BadgeStyle
 {
 	public OpaqueBadgeStyle (BadgeStyle.Style style, int layout, int color, int colorPressed) : base (style, layout, color, colorPressed)
@@ -28,7 +28,7 @@ static class Program
 
 	static void Main ()
 	{
-		// J3: the badge kinds.
+		// The badge kinds.
 		Console.WriteLine ($"Style.Default: {BadgeStyle.Style.Default.GetStyle ()}");
 		Console.WriteLine ($"Style.Large: {BadgeStyle.Style.Large.GetStyle ()}");
 		Console.WriteLine ($"Style.Values (): {string.Join (", ", BadgeStyle.Style.Values ().Select (s => s.GetStyle ()))}");
@@ -39,18 +39,18 @@ static class Program
 			Console.WriteLine ($"Style.ValueOf (\"HUGE\") throws: {e.Message}");
 		}
 
-		// J1: the three constructors.
+		// The three constructors.
 		Print ("4 arguments", new BadgeStyle (BadgeStyle.Style.Default, 17, unchecked ((int) 0xFFCC0000), unchecked ((int) 0xFF990000)));
 		Print ("5 arguments", new BadgeStyle (BadgeStyle.Style.Large, 18, unchecked ((int) 0xFF00CC00), unchecked ((int) 0xFF009900), unchecked ((int) 0xFFFFFFFF)));
 		var badge = new BadgeStyle (BadgeStyle.Style.Default, 19, unchecked ((int) 0xFF0000CC), unchecked ((int) 0xFF000099), unchecked ((int) 0xFF000000), 8);
 		Print ("6 arguments", badge);
 
-		// J2: restyle in a chain.
+		// Restyle in a chain.
 		var chained = badge.SetStyle (BadgeStyle.Style.Large).SetLayout (20).SetColor (0x33AA33).SetColorPressed (0x227722).SetTextColor (0x111111).SetCorner (12);
 		Print ("restyled", badge);
 		Console.WriteLine ($"the chain hands back the same style: {ReferenceEquals (chained, badge)}");
 
-		// J4: Java's own call of getColor on the subclass reaches its override.
+		// Java's own call of getColor on the subclass reaches its override.
 		var opaque = new OpaqueBadgeStyle (BadgeStyle.Style.Default, 21, 0x123456, 0x654321);
 		var getColor = JNIEnv.GetMethodID (JNIEnv.FindClass ("com/elretia/actionitembadge/library/utils/BadgeStyle", ref badge_style_class), "getColor", "()I");
 		Console.WriteLine ($"Java calls getColor () on the subclass: {JNIEnv.CallIntMethod (opaque.Handle, getColor):X8}");
