@@ -97,7 +97,7 @@ namespace Com.Elretia.Actionitembadge.Library.Utils
 				if (id_getStyle == IntPtr.Zero)
 					id_getStyle = JNIEnv.GetMethodID (class_ref, "getStyle", "()I");
 				// Returns the int that the Java enum constant holds for its style.
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getStyle);
+				return JNIEnv.CallIntMethod (Handle, id_getStyle);
 			}
 
 			static IntPtr id_valueOf_Ljava_lang_String_;
@@ -116,8 +116,7 @@ namespace Com.Elretia.Actionitembadge.Library.Utils
 					__args [0] = new JValue (native_p0);
 					// TransferLocalRef gives the returned local reference to the wrapper, so
 					// nothing is deleted here.
-					var __rsval = global::Java.Lang.Object.GetObject<Com.Elretia.Actionitembadge.Library.Utils.BadgeStyle.Style> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-					return __rsval;
+					return global::Java.Lang.Object.GetObject<Com.Elretia.Actionitembadge.Library.Utils.BadgeStyle.Style> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
@@ -586,14 +585,10 @@ namespace Com.Elretia.Actionitembadge.Library.Utils
 				id_setStyle_Lcom_elretia_actionitembadge_library_utils_BadgeStyle_Style_ = JNIEnv.GetMethodID (class_ref, "setStyle", "(Lcom/elretia/actionitembadge/library/utils/BadgeStyle$Style;)Lcom/elretia/actionitembadge/library/utils/BadgeStyle;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			global::Com.Elretia.Actionitembadge.Library.Utils.BadgeStyle __rsval;
-			// The result is returned through __rsval, so the Java call's return value goes
-			// straight back to the caller with no extra step.
 			if (GetType () == ThresholdType)
-				__rsval = global::Java.Lang.Object.GetObject<global::Com.Elretia.Actionitembadge.Library.Utils.BadgeStyle> (JNIEnv.CallObjectMethod  (Handle, id_setStyle_Lcom_elretia_actionitembadge_library_utils_BadgeStyle_Style_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Elretia.Actionitembadge.Library.Utils.BadgeStyle> (JNIEnv.CallObjectMethod  (Handle, id_setStyle_Lcom_elretia_actionitembadge_library_utils_BadgeStyle_Style_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__rsval = global::Java.Lang.Object.GetObject<global::Com.Elretia.Actionitembadge.Library.Utils.BadgeStyle> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStyle", "(Lcom/elretia/actionitembadge/library/utils/BadgeStyle$Style;)Lcom/elretia/actionitembadge/library/utils/BadgeStyle;"), __args), JniHandleOwnership.TransferLocalRef);
-			return __rsval;
+				return global::Java.Lang.Object.GetObject<global::Com.Elretia.Actionitembadge.Library.Utils.BadgeStyle> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStyle", "(Lcom/elretia/actionitembadge/library/utils/BadgeStyle$Style;)Lcom/elretia/actionitembadge/library/utils/BadgeStyle;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_setTextColor_I;
