@@ -71,7 +71,7 @@ namespace Com.Elretia.Actionitembadge.Library.Utils
 			/// Hides the outer class_ref so the Style members resolve against the nested Java enum
 			/// class instead of BadgeStyle.
 			/// </summary>
-			internal static new IntPtr class_ref {
+			internal static IntPtr class_ref {
 				get {
 					return JNIEnv.FindClass ("com/elretia/actionitembadge/library/utils/BadgeStyle$Style", ref java_class_handle);
 				}
